@@ -177,7 +177,7 @@ public partial class Form1 : Form
 		// Each button is looked up by name, searching nested controls too. A missing name is
 		// skipped silently, so renaming a designer button leaves that key blank. The values set
 		// here replace the designer's Symbol, so keyButton1 shows "ก" rather than "1".
-		for (int i = 1; i < 81; i++)
+		for (int i = 1; i < symbols.Length; i++)
 		{
 			var key = Controls.Find("keyButton" + i.ToString(), true).FirstOrDefault() as KeyButton;
 			if (key is not null)
